@@ -58,22 +58,28 @@ public class BundleTests
             settings = settings.SelectMany(defines => values.Select(value => defines + "#define " + constant + " " + value + "\n")).ToList();
         }
         var folder = Directory.CreateTempSubdirectory().FullName;
-        foreach (var defines in settings)
+        try
         {
-            File.WriteAllText(Path.Combine(folder, "program.vert"), defines + program.VertexSource);
-            File.WriteAllText(Path.Combine(folder, "program.frag"), "precision mediump float;\n" + defines + program.FragmentSource);
-            var start = new ProcessStartInfo("glslangValidator", "-l program.vert program.frag")
+            foreach (var defines in settings)
             {
-                WorkingDirectory = folder,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-            };
-            using var validator = Process.Start(start);
-            string output = validator.StandardOutput.ReadToEnd() + validator.StandardError.ReadToEnd();
-            validator.WaitForExit();
-            Assert.True(validator.ExitCode == 0, field + " with " + (defines == "" ? "no constants" : defines.Replace("\n", "; ")) + "\n" + output);
+                File.WriteAllText(Path.Combine(folder, "program.vert"), defines + program.VertexSource);
+                File.WriteAllText(Path.Combine(folder, "program.frag"), "precision mediump float;\n" + defines + program.FragmentSource);
+                var start = new ProcessStartInfo("glslangValidator", "-l program.vert program.frag")
+                {
+                    WorkingDirectory = folder,
+                    RedirectStandardOutput = true,
+                    RedirectStandardError = true,
+                };
+                using var validator = Process.Start(start);
+                string output = validator.StandardOutput.ReadToEnd() + validator.StandardError.ReadToEnd();
+                validator.WaitForExit();
+                Assert.True(validator.ExitCode == 0, field + " with " + (defines == "" ? "no constants" : defines.Replace("\n", "; ")) + "\n" + output);
+            }
         }
-        Directory.Delete(folder, true);
+        finally
+        {
+            Directory.Delete(folder, true);
+        }
     }
 
     [Theory]
